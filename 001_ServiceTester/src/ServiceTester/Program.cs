@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace ServiceTester
+{
+    /// <summary>
+    /// Classe responsável por iniciar a aplicação de teste.
+    /// </summary>
+    static class Program
+    {
+        /// <summary>
+        /// O ponto de entrada principal para a aplicação.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Principal());
+        }    }
+}

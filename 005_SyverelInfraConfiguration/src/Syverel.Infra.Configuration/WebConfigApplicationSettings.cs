@@ -1,0 +1,155 @@
+using System.Collections.Specialized;
+using System.Configuration;
+
+namespace Syverel.Infra.Configuration
+{
+    /// <summary>
+    /// Representação do provedor de configuração da aplicação utilizando o webconfig
+    /// </summary>
+    public class WebConfigApplicationSettings : IApplicationSettings
+    {
+        public WebConfigApplicationSettings()
+        {
+
+        }
+
+        public string LoggerName
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["LoggerName"];
+                }
+                catch (System.Exception)
+                {
+                    return "LoggerName";
+                }
+            }
+        }
+
+        public string SmtpServer
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["SmtpServer"];
+                }
+                catch (System.Exception)
+                {
+                    return "SmtpServer";
+                }
+            }
+        }
+
+        public bool LogEmail
+        {
+            get
+            {
+                try
+                {
+                    return System.Convert.ToBoolean(ConfigurationManager.AppSettings["LogEmail"]);
+                }
+                catch (System.Exception)
+                {
+                    return false;
+                }
+            }
+        }
+
+        public int SmtpPort
+        {
+            get
+            {
+                try
+                {
+                    return System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
+                }
+                catch (System.Exception)
+                {
+                    return 25;
+                }
+            }
+
+        }
+
+        public string EmailFrom
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["EmailFrom"];
+                }
+                catch (System.Exception)
+                {
+                    return "EmailFrom";
+                }
+            }
+        }
+
+        public string BusinessAssemblyName
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["BusinessAssemblyName"];
+                }
+                catch (System.Exception)
+                {
+                    return "BusinessAssemblyName";
+                }
+            }
+        }
+
+        public string DataAssemblyName
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["DataAssemblyName"];
+                }
+                catch (System.Exception)
+                {
+                    return "DataAssemblyName";
+                }
+            }
+        }
+
+        public string InterfaceAssemblyName
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["InterfaceAssemblyName"];
+                }
+                catch (System.Exception)
+                {
+                    return "InterfaceAssemblyName";
+                }
+            }
+        }
+
+        public string ProviderAssemblyName
+        {
+            get
+            {
+                try
+                {
+                    return ConfigurationManager.AppSettings["ProviderAssemblyName"];
+                }
+                catch (System.Exception)
+                {
+                    return "ProviderAssemblyName";
+                }
+            }
+        }
+
+        public NameValueCollection AppConfig { get { return ConfigurationManager.AppSettings; } }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace Syverel.Pritalor.Integracao.Business.Entities.Interfaces
+{
+    public interface IRule
+    {
+        string Message { get; set; }
+        void SetMessage();
+        void Validar();
+    }
+}
