@@ -141,8 +141,8 @@ namespace ServiceTester
             }
             else
             {
-                ConfigurationManager.AppSettings["Usuario"] = txtUser.Text;
-                ConfigurationManager.AppSettings["Password"] = txtPwd.Text;
+                Util.AppConfiguration.Usuario = txtUser.Text;
+                Util.AppConfiguration.Password = txtPwd.Text;
 
                 if (e.Node.Nodes.Count == 0)
                 {

@@ -355,6 +355,11 @@ namespace ServiceTester.Edital
             // bsTOVencedor
             // 
             this.bsTOVencedor.AllowNew = true;
+            this.bsTOVencedor.DataSource = typeof(OfertaVencedora);
+            // 
+            // bsTOMensagem
+            // 
+            this.bsTOMensagem.DataSource = typeof(Mensagem);
             // 
             // extensionDataDataGridViewTextBoxColumn
             // 

@@ -6,6 +6,16 @@ namespace ServiceTester.Util
     public static class AppConfiguration
     {
         /// <summary>
+        /// Usuário informado na tela principal; prevalece sobre o do arquivo de configuração.
+        /// </summary>
+        public static string Usuario { get; set; }
+
+        /// <summary>
+        /// Senha informada na tela principal; prevalece sobre a do arquivo de configuração.
+        /// </summary>
+        public static string Password { get; set; }
+
+        /// <summary>
         /// Obtém o usuário do WEB Service (se este for utilizado).
         /// </summary>
         /// <returns>String contendo o usuário mencionado ou contendo string vazia caso o usuário não possa ser obtido</returns>
@@ -14,7 +24,7 @@ namespace ServiceTester.Util
             string result = string.Empty;
             try
             {
-                result = ConfigurationManager.AppSettings["Usuario"];
+                result = Usuario ?? ConfigurationManager.AppSettings["Usuario"];
 
                 if (result == null)
                     result = string.Empty;
@@ -36,7 +46,7 @@ namespace ServiceTester.Util
             string result = string.Empty;
             try
             {
-                result = ConfigurationManager.AppSettings["Password"];
+                result = Password ?? ConfigurationManager.AppSettings["Password"];
 
                 if (result == null)
                     result = string.Empty;

@@ -4,7 +4,6 @@ using System.Text;
 using Syverel.Pritalor.Integracao.Business.Entities.Enums;
 using Syverel.Pritalor.Integracao.Business.Entities.Interfaces;
 using Syverel.Pritalor.Integracao.Business.Entities.Collections;
-using Syverel.Pritalor.Integracao.Util.Math;
 using System.Linq;
 
 namespace Syverel.Pritalor.Integracao.Business.Entities
