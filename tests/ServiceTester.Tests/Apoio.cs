@@ -18,7 +18,11 @@ namespace Testes
         public static void IniciarSubstituto(string usuario = "pregoeiro", string senha = "senha101")
         {
             if (_substituto == null)
+            {
+                // Como em Program.Main, antes de criar qualquer formulário.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 _substituto = Stubs.WCFIntegracao.Program.Hospedar();
+            }
 
             AppConfiguration.Usuario = usuario;
             AppConfiguration.Password = senha;

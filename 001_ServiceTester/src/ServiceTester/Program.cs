@@ -14,6 +14,8 @@ namespace ServiceTester
         [STAThread]
         static void Main()
         {
+            // Sem o contexto de sincronização do Windows Forms: sob o Mono, as chamadas síncronas ao serviço feitas na tela travariam.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Principal());
