@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using Syverel.Infra.Configuration;
 using Syverel.Infra.Log;
 using Syverel.Pritalor.Integracao.Business.Entities;
 using Syverel.Pritalor.Integracao.Business.Entities.Collections;
@@ -138,6 +139,8 @@ namespace Testes
             try
             {
                 LoggingFactory.GetLogger().Log("Mensagem {0}", 42);
+                LoggingFactory.GetLogger().Fatal("Falha grave");
+                LoggingFactory.GetLogger().Fatal("Falha com exceção", new InvalidOperationException("causa"));
             }
             finally
             {
@@ -145,6 +148,14 @@ namespace Testes
             }
 
             Assert.Contains("INFO  ServiceTester - Mensagem 42", saida.ToString());
+            Assert.Contains("FATAL ServiceTester - Falha grave", saida.ToString());
+            Assert.Contains("FATAL ServiceTester - Falha com exceção" + Environment.NewLine + "System.InvalidOperationException: causa", saida.ToString());
+        }
+
+        [Fact]
+        public void ApplicationSettings_SemSmtpPortNoAppConfig_UsaAPorta25()
+        {
+            Assert.Equal(25, ApplicationSettingsFactory.GetApplicationSettings().SmtpPort);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Syverel.Infra.Configuration
             {
                 try
                 {
-                    return System.Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"]);
+                    return int.Parse(ConfigurationManager.AppSettings["SmtpPort"]);
                 }
                 catch (System.Exception)
                 {

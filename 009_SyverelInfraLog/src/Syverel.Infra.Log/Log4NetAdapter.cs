@@ -9,7 +9,7 @@ namespace Syverel.Infra.Log
         private readonly ILog _log;
         private readonly bool _isDebugEnabled = true;
         private readonly bool _isErrorEnabled = true;
-        private bool _isFatalEnabled;
+        private readonly bool _isFatalEnabled = true;
 
         public bool IsDebugEnabled
         {
