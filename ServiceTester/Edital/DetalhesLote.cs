@@ -172,8 +172,7 @@ namespace ServiceTester.Edital
         /// <param name="e"></param>
         private void DetalhesLote_Load(object sender, EventArgs e)
         {
-            var _window = (Form) sender;
-            var formPai = (ConsultarEditalResultado) _window.Owner;
+            var formPai = (ConsultarEditalResultado) Owner;
             var lote = formPai.LotesResultado[formPai.Indice];
             if (lote != null)
             {

@@ -207,9 +207,7 @@ namespace Syverel.Pritalor.Integracao.Business.Entities
 
         public override string ToString()
         {
-            string strRetorno = String.Format("Edital: {0} - Lote: {1} - Órgão: {2} - Quantidade de Itens: {3}", this.EditalInfo.CodigoEdital, this.Codigo, this.EditalInfo.CodigoOrgaoPromotor, this.Itens.Count);
-
-            return strRetorno;
+            return String.Format("Edital: {0} - Lote: {1} - Órgão: {2} - Quantidade de Itens: {3}", this.EditalInfo.CodigoEdital, this.Codigo, this.EditalInfo.CodigoOrgaoPromotor, this.Itens.Count);
         }
     }
 }

@@ -309,18 +309,18 @@ namespace Syverel.Pritalor.Integracao.Business.Entities
 
         public static void ValidarXSS(string valorCampo)
         {
-            string[] x = {  "<script","<head","<body","<html","</","<!--","<div","<alert","href=","declare ","cast(0x",
+            string[] termosSuspeitos = {  "<script","<head","<body","<html","</","<!--","<div","<alert","href=","declare ","cast(0x",
                                 "cast(","char(","print(" };
 
-            int i = 0;
+            int posicao = 0;
 
-            for (int n = 0; n < x.Length; n++)
+            for (int n = 0; n < termosSuspeitos.Length; n++)
             {
                 if (!string.IsNullOrEmpty(valorCampo))
                 {
-                    i = valorCampo.ToLowerInvariant().IndexOf(x[n]);
+                    posicao = valorCampo.ToLowerInvariant().IndexOf(termosSuspeitos[n]);
 
-                    if (i >= 0)
+                    if (posicao >= 0)
                     {
                         throw new Exceptions.LoteInvalidoException(_msgCampoInvalido);
                     }

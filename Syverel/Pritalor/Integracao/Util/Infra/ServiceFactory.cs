@@ -87,14 +87,14 @@ namespace Syverel.Pritalor.Integracao.Util.Infra
         {
             try
             {
-                SecurityPermission Permission = new SecurityPermission(SecurityPermissionFlag.ControlEvidence | SecurityPermissionFlag.ControlPolicy);
-                Permission.Demand();
+                SecurityPermission permissao = new SecurityPermission(SecurityPermissionFlag.ControlEvidence | SecurityPermissionFlag.ControlPolicy);
+                permissao.Demand();
 
-                WeakReference Adaptor = null;
-                T IRemoting = (T)System.Activator.GetObject(typeof(T), GetHostUrl(configKey));
-                Adaptor = new WeakReference(IRemoting, false);
+                WeakReference referencia = null;
+                T objetoRemoto = (T)System.Activator.GetObject(typeof(T), GetHostUrl(configKey));
+                referencia = new WeakReference(objetoRemoto, false);
 
-                return (T)Adaptor.Target;
+                return (T)referencia.Target;
             }
             catch (Exception ex)
             {
