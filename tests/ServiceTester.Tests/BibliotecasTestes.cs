@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Principal;
 using Syverel.Infra.Configuration;
 using Syverel.Infra.Log;
 using Syverel.Pritalor.Integracao.Business.Entities;
@@ -9,6 +10,7 @@ using Syverel.Pritalor.Integracao.Business.Entities.Collections;
 using Syverel.Pritalor.Integracao.Exceptions;
 using Syverel.Pritalor.Integracao.Util.Xml;
 using Syverel.Util.Autenticacao;
+using Syverel.Util.Autenticacao.Excecao;
 using Syverel.Util.Excecao;
 using Xunit;
 
@@ -118,6 +120,9 @@ namespace Testes
             Assert.Equal("usuario", principal.Identity.CodigoUsuario);
             Assert.Equal(SYVERELCategorias.OrgaoPromotor, principal.Identity.Categoria);
             Assert.Equal(55, principal.Identity.CodigoPartic);
+
+            Assert.Contains("GenericIdentity", new SYVERELPrincipal("t", new GenericIdentity("outro"), transacoes, 1).ToString());
+            Assert.Equal("Conta bloqueada.", new ContaUsuarioBloqueadaException(new Exception("causa")).Message);
         }
 
         [Fact]
@@ -156,6 +161,29 @@ namespace Testes
         public void ApplicationSettings_SemSmtpPortNoAppConfig_UsaAPorta25()
         {
             Assert.Equal(25, ApplicationSettingsFactory.GetApplicationSettings().SmtpPort);
+        }
+
+        [Fact]
+        public void ApplicationSettings_ComAppConfigMalFormado_NaoDevolveONomeDaChave()
+        {
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<configuration><appSettings>");
+            AppDomain dominio = AppDomain.CreateDomain("malformado", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                dominio.DoCallBack(LerSmtpServer);
+                Assert.Null(dominio.GetData("SmtpServer"));
+            }
+            finally
+            {
+                AppDomain.Unload(dominio);
+                File.Delete(config);
+            }
+        }
+
+        private static void LerSmtpServer()
+        {
+            AppDomain.CurrentDomain.SetData("SmtpServer", new WebConfigApplicationSettings().SmtpServer);
         }
     }
 }

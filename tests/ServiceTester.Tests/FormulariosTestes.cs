@@ -92,6 +92,9 @@ namespace Testes
                 Assert.Equal("PE-1/2026", processamento.NumeroEditalAviso);
                 Assert.Equal(processamento.CodigoEditalOrgaoUnico.ToString(), ServiceFactory.GetIntegracaoInstance().ConsultarUltimoSequencial());
             }
+
+            string[] numeros = Enumerable.Range(0, 100).Select(i => new Protocolo().Numero).ToArray();
+            Assert.All(numeros, n => Assert.Matches("^[0-9]{16}$", n));
         }
 
         [Fact]

@@ -43,11 +43,12 @@ namespace Syverel.Infra.Configuration
             {
                 if ((_connections == null) || (_connections.Count == 0))
                 {
-                    _connections = new Dictionary<string, string>();
+                    Dictionary<string, string> connections = new Dictionary<string, string>();
                     foreach (ConnectionStringSettings conn in ConfigurationManager.ConnectionStrings)
                     {
-                        _connections.Add(conn.Name, conn.ConnectionString);
+                        connections.Add(conn.Name, conn.ConnectionString);
                     }
+                    _connections = connections;
                 }
 
                 return _connections;

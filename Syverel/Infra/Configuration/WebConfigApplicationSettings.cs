@@ -38,7 +38,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "SmtpServer";
+                    return null;
                 }
             }
         }
@@ -84,7 +84,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "EmailFrom";
+                    return null;
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "BusinessAssemblyName";
+                    return null;
                 }
             }
         }
@@ -114,7 +114,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "DataAssemblyName";
+                    return null;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "InterfaceAssemblyName";
+                    return null;
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace Syverel.Infra.Configuration
                 }
                 catch (System.Exception)
                 {
-                    return "ProviderAssemblyName";
+                    return null;
                 }
             }
         }

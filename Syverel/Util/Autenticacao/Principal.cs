@@ -252,13 +252,13 @@ namespace Syverel.Util.Autenticacao
       sb.Append( ") " );
       if( this.SYVERELIdentity == null )
       {
-        if( this.Identity == null )
+        if( base.Identity == null )
         {
           sb.Append( "[ Identity/SYVERELIdentity - null ]" );
         }
         else
         {
-          sb.Append( this.Identity.ToString( ) );
+          sb.Append( base.Identity.ToString( ) );
         }
       }
       else

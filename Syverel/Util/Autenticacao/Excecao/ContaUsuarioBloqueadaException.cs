@@ -38,7 +38,7 @@ namespace Syverel.Util.Autenticacao.Excecao
         /// Construtor
         /// </summary>
         /// <param name="exception">exceção</param>
-        public ContaUsuarioBloqueadaException(Exception exception) : base(ConstanteMensagem, exception) { }
+        public ContaUsuarioBloqueadaException(Exception exception) : base("Conta bloqueada.", exception) { }
 
         /// <summary>
         ///     Construtor protegido usado pelo framework

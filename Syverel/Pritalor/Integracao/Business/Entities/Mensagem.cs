@@ -226,10 +226,12 @@ namespace Syverel.Pritalor.Integracao.Business.Entities
             Numero = numeroProtocolo;
         }
 
+        private static readonly Random rand = new Random();
+
         private void GerarNumero()
         {
-            System.Random rand = new Random();
-            Numero = DateTime.Now.ToString("yyMMddHHmmss") + rand.Next(0, 9999).ToString("####");
+            lock (rand)
+                Numero = DateTime.Now.ToString("yyMMddHHmmss") + rand.Next(0, 9999).ToString("0000");
         }
     }
 

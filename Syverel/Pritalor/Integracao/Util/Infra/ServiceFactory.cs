@@ -94,7 +94,7 @@ namespace Syverel.Pritalor.Integracao.Util.Infra
                 T objetoRemoto = (T)System.Activator.GetObject(typeof(T), GetHostUrl(configKey));
                 referencia = new WeakReference(objetoRemoto, false);
 
-                return (T)referencia.Target;
+                return objetoRemoto;
             }
             catch (Exception ex)
             {
