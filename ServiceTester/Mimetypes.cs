@@ -13,8 +13,8 @@ namespace ServiceTester
             try
             {
                 RegistryKey regKey = Registry.ClassesRoot;
-                RegistryKey fileExtKey = regKey.OpenSubKey(Path.GetExtension(fileName));
-                mimeType = fileExtKey.GetValue("Content Type").ToString();
+                using (RegistryKey fileExtKey = regKey.OpenSubKey(Path.GetExtension(fileName)))
+                    mimeType = fileExtKey.GetValue("Content Type").ToString();
             }
             catch
             {

@@ -53,7 +53,7 @@ namespace ServiceTester.Edital
                 dgvLotes.Rows.Clear();
                 foreach (Lote lote in LotesResultado)
                 {
-                    dgvLotes.Rows.Add(lote.Numero, lote.Codigo, lote.ValorTotal, lote.Itens.Count);
+                    dgvLotes.Rows[dgvLotes.Rows.Add(lote.Numero, lote.Codigo, lote.ValorTotal, lote.Itens.Count)].Tag = lote;
                 }
             }
             catch (Exception ex)
@@ -72,7 +72,7 @@ namespace ServiceTester.Edital
             if (e.RowIndex < 0)
                 return;
 
-            Indice = e.RowIndex;
+            Indice = LotesResultado.IndexOf((Lote)dgvLotes.Rows[e.RowIndex].Tag);
             new DetalhesLote().Show(this);
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -142,13 +143,15 @@ namespace Testes
                 Apoio.Controle<TextBox>(form, "txtCodigoEdital").Text = codigo.ToString();
                 Apoio.Clicar(form, "btnConsultar");
 
-                DataGridViewRow linha = Apoio.Controle<DataGridView>(form, "dgvLotes").Rows[1];
-                Assert.Equal(new object[] { 2, 20, 99.9M, 1 }, linha.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                DataGridView lotes = Apoio.Controle<DataGridView>(form, "dgvLotes");
+                Assert.Equal(new object[] { 2, 20, 99.9M, 1 }, lotes.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
 
-                form.Indice = linha.Index;
-                using (DetalhesLote detalhes = new DetalhesLote())
+                // Ordenada pelo número, do maior ao menor, a primeira linha é a do lote 2.
+                lotes.Sort(lotes.Columns["colNumero"], ListSortDirection.Descending);
+                typeof(ConsultarEditalResultado).GetMethod("dgvLotes_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                using (DetalhesLote detalhes = form.OwnedForms.OfType<DetalhesLote>().Single())
                 {
-                    detalhes.Show(form);
                     Assert.Equal("Fornecedor B", Apoio.Controle<DataGridView>(detalhes, "TOVencedorDataGridView").Rows[0].Cells["NomeVencedor"].Value);
                     Assert.Equal("Lote arrematado", Apoio.Controle<DataGridView>(detalhes, "TOMensagemDataGridView").Rows.Cast<DataGridViewRow>().Single().Cells["Conteudo"].Value);
                 }
